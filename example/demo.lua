@@ -1,0 +1,2 @@
+function square(x) return x * x end
+config = { size = square(3) }
