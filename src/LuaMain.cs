@@ -42,9 +42,9 @@ namespace LuaScript
             {
                 return lua.GetFunction(function).Call(args);
             }
-            catch (Exception sugoiDekai)
+            catch (Exception ex)
             {
-                MessageBox.Show(sugoiDekai.Message);
+                MessageBox.Show(ex.Message);
             }
             // Reached only when the call failed; callers get null rather than an exception.
             return null;
